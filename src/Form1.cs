@@ -40,10 +40,9 @@ namespace Declination_Calculator
         private static readonly decimal Pi180 = 0.0174532922222222M;
         private decimal Lat, Lat1, Lat2, Lat3, Lon, Lon1, Lon2, Lon3, D12020, D22020, D32020, D42020, D52020, D62020, D72020, DECL2020, D12015, D22015, D32015, D42015, D52015, D62015, D72015, DECL2015, D12010, D22010, D32010, D42010, D52010, D62010, D72010, DECL2010, AnnualChange, DEGREE, MINUTE;
         private int Year;
-        private object Direction;
-        private object DirectionAC;
+        private string Direction;
+        private string DirectionAC;
         private decimal DEC;
-        private decimal num;
         private Form2 myForm;
         private Form3 myForm3;
 
@@ -57,9 +56,9 @@ namespace Declination_Calculator
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            // Non-short-circuit & makes every box go through TryParse. num is overwritten each
-            // time and only the combined success matters.
-            if (decimal.TryParse(TextBox1.Text, out num) & decimal.TryParse(TextBox2.Text, out num) & decimal.TryParse(TextBox3.Text, out num) & decimal.TryParse(TextBox4.Text, out num) & decimal.TryParse(TextBox5.Text, out num) & decimal.TryParse(TextBox6.Text, out num))
+            // Non-short-circuit & makes every box go through TryParse. Only the combined success
+            // matters, so the parsed values are discarded.
+            if (decimal.TryParse(TextBox1.Text, out _) & decimal.TryParse(TextBox2.Text, out _) & decimal.TryParse(TextBox3.Text, out _) & decimal.TryParse(TextBox4.Text, out _) & decimal.TryParse(TextBox5.Text, out _) & decimal.TryParse(TextBox6.Text, out _))
             {
                 if (string.IsNullOrWhiteSpace(TextBox1.Text) | string.IsNullOrWhiteSpace(TextBox2.Text) | string.IsNullOrWhiteSpace(TextBox3.Text) | string.IsNullOrWhiteSpace(TextBox4.Text) | string.IsNullOrWhiteSpace(TextBox5.Text) | string.IsNullOrWhiteSpace(TextBox6.Text))
                 {
@@ -134,13 +133,13 @@ namespace Declination_Calculator
                         MINUTE = Math.Round(((((Math.Abs(DEC) / 60) - DEGREE) * 60)), 0);
                     }
                     // A declination of exactly zero is shown as East.
-                    if (decimal.Compare(DEC, 0M) < 0)
+                    if (DEC < 0)
                         Direction = "W";
                     else
                     {
                         Direction = "E";
                     }
-                    if (decimal.Compare(AnnualChange, 0M) < 0)
+                    if (AnnualChange < 0)
                         DirectionAC = "W";
                     else
                     {
@@ -148,16 +147,16 @@ namespace Declination_Calculator
                     }
                     // Rounding the minutes can produce 60. For example, DEC = 119.7 gives 1° and
                     // 59.7', which rounds to 60', so it carries to 2° 00'.
-                    if (decimal.Compare(MINUTE, 60M) == 0)
+                    if (MINUTE == 60)
                     {
-                        DEGREE = decimal.Add(DEGREE, new decimal(1));
-                        MINUTE = new decimal();
+                        DEGREE += 1;
+                        MINUTE = 0;
                     }
                     // The annual change is rounded to whole minutes, and ".00'" is appended as
                     // text, not computed.
-                    TextBox8.Text = Conversions.ToString(Conversions.ToString(Math.Abs(Math.Round(AnnualChange, 0))) + ".00' " + DirectionAC);
+                    TextBox8.Text = Conversions.ToString(Math.Abs(Math.Round(AnnualChange, 0))) + ".00' " + DirectionAC;
                     // PadLeft keeps at least two digits, so 5 shows as "05".
-                    TextBox9.Text = Conversions.ToString(DEGREE.ToString().PadLeft(2, '0') + "° " + MINUTE.ToString().PadLeft(2, '0') + "' " + Direction);
+                    TextBox9.Text = DEGREE.ToString().PadLeft(2, '0') + "° " + MINUTE.ToString().PadLeft(2, '0') + "' " + Direction;
                 }
             }
             else
@@ -172,11 +171,11 @@ namespace Declination_Calculator
         /// </summary>
         private void Button2_Click(object sender, EventArgs e)
         {
-            TextBox1.Text = Conversions.ToString(11);
-            TextBox2.Text = Conversions.ToString(43);
+            TextBox1.Text = "11";
+            TextBox2.Text = "43";
             TextBox3.Text = "00";
-            TextBox4.Text = Conversions.ToString(122);
-            TextBox5.Text = Conversions.ToString(34);
+            TextBox4.Text = "122";
+            TextBox5.Text = "34";
             TextBox6.Text = "00";
             TextBox8.Text = "";
             TextBox9.Text = "";
@@ -189,11 +188,11 @@ namespace Declination_Calculator
 
         private void ResetButton_Click(object sender, EventArgs e)
         {
-            TextBox1.Text = Conversions.ToString(11);
-            TextBox2.Text = Conversions.ToString(43);
+            TextBox1.Text = "11";
+            TextBox2.Text = "43";
             TextBox3.Text = "00";
-            TextBox4.Text = Conversions.ToString(122);
-            TextBox5.Text = Conversions.ToString(34);
+            TextBox4.Text = "122";
+            TextBox5.Text = "34";
             TextBox6.Text = "00";
             TextBox8.Text = "";
             TextBox9.Text = "";
