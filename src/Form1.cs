@@ -9,31 +9,30 @@ namespace Declination_Calculator
         private readonly static decimal CentralLat2020 = 11.847268M;
         private readonly static decimal CentralLon2020 = 122.556595M;
         /// <summary>
-        /// Model coefficients are stored as integer ratios. C1 is the declination in minutes at the
-        /// central point.
+        /// Model coefficients. C1 is the declination in minutes at the central point.
         /// </summary>
-        private readonly static decimal C12020 = -11649028.0M / 100000;
-        private readonly static decimal C22020 = -1208712.0M / 100000;
-        private readonly static decimal C32020 = -1113044.0M / 10000000;
-        private readonly static decimal C42020 = -19506584.0M / 10000000;
-        private readonly static decimal C52020 = 2042086.0M / 10000000;
-        private readonly static decimal C62020 = -3480193.0M / 10000000;
-        private readonly static decimal CentralLat2015 = 1171895M / 100000;
-        private readonly static decimal CentralLon2015 = 12258218M / 100000;
-        private readonly static decimal C12015 = -824589.0M / 10000;
-        private readonly static decimal C22015 = -1190401.0M / 100000;
-        private readonly static decimal C32015 = -9545.0M / 100000;
-        private readonly static decimal C42015 = -112245.0M / 100000;
-        private readonly static decimal C52015 = 33957.0M / 100000;
-        private readonly static decimal C62015 = -32577.0M / 100000;
-        private readonly static decimal CentralLat2010 = 1219515.0M / 100000;
-        private readonly static decimal CentralLon2010 = 12254659.0M / 100000;
-        private readonly static decimal C12010 = -6275767.0M / 100000;
-        private readonly static decimal C22010 = -1192226.0M / 100000;
-        private readonly static decimal C32010 = -8366.0M / 100000;
-        private readonly static decimal C42010 = -126423.0M / 100000;
-        private readonly static decimal C52010 = 23422.0M / 100000;
-        private readonly static decimal C62010 = -37406.0M / 100000;
+        private readonly static decimal C12020 = -116.49028M;
+        private readonly static decimal C22020 = -12.08712M;
+        private readonly static decimal C32020 = -0.1113044M;
+        private readonly static decimal C42020 = -1.9506584M;
+        private readonly static decimal C52020 = 0.2042086M;
+        private readonly static decimal C62020 = -0.3480193M;
+        private readonly static decimal CentralLat2015 = 11.71895M;
+        private readonly static decimal CentralLon2015 = 122.58218M;
+        private readonly static decimal C12015 = -82.4589M;
+        private readonly static decimal C22015 = -11.90401M;
+        private readonly static decimal C32015 = -0.09545M;
+        private readonly static decimal C42015 = -1.12245M;
+        private readonly static decimal C52015 = 0.33957M;
+        private readonly static decimal C62015 = -0.32577M;
+        private readonly static decimal CentralLat2010 = 12.19515M;
+        private readonly static decimal CentralLon2010 = 122.54659M;
+        private readonly static decimal C12010 = -62.75767M;
+        private readonly static decimal C22010 = -11.92226M;
+        private readonly static decimal C32010 = -0.08366M;
+        private readonly static decimal C42010 = -1.26423M;
+        private readonly static decimal C52010 = 0.23422M;
+        private readonly static decimal C62010 = -0.37406M;
         /// <summary>
         /// Degrees-to-radians factor stored as a decimal constant.
         /// </summary>
