@@ -58,7 +58,7 @@ namespace Declination_Calculator
             MenuStrip1 = new global::System.Windows.Forms.MenuStrip();
             ToolStripMenuItem1 = new global::System.Windows.Forms.ToolStripMenuItem();
             ResetButton = new global::System.Windows.Forms.ToolStripMenuItem();
-            ExitToolStripMenuItem = new global::System.Windows.Forms.ToolStripSeparator();
+            ToolStripSeparator1 = new global::System.Windows.Forms.ToolStripSeparator();
             ExitButton = new global::System.Windows.Forms.ToolStripMenuItem();
             HelpToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             HelpToolStripMenuItem1 = new global::System.Windows.Forms.ToolStripMenuItem();
@@ -360,7 +360,7 @@ namespace Declination_Calculator
             // 
             // ToolStripMenuItem1
             // 
-            ToolStripMenuItem1.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] { ResetButton, ExitToolStripMenuItem, ExitButton });
+            ToolStripMenuItem1.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] { ResetButton, ToolStripSeparator1, ExitButton });
             ToolStripMenuItem1.Name = "ToolStripMenuItem1";
             ToolStripMenuItem1.Size = new global::System.Drawing.Size(46, 24);
             ToolStripMenuItem1.Text = "File";
@@ -371,10 +371,10 @@ namespace Declination_Calculator
             ResetButton.Size = new global::System.Drawing.Size(128, 26);
             ResetButton.Text = "Reset";
             // 
-            // ExitToolStripMenuItem
+            // ToolStripSeparator1
             // 
-            ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
-            ExitToolStripMenuItem.Size = new global::System.Drawing.Size(125, 6);
+            ToolStripSeparator1.Name = "ToolStripSeparator1";
+            ToolStripSeparator1.Size = new global::System.Drawing.Size(125, 6);
             // 
             // ExitButton
             // 
@@ -942,20 +942,20 @@ namespace Declination_Calculator
             }
         }
 
-        private global::System.Windows.Forms.ToolStripSeparator _ExitToolStripMenuItem;
+        private global::System.Windows.Forms.ToolStripSeparator _ToolStripSeparator1;
 
-        internal virtual global::System.Windows.Forms.ToolStripSeparator ExitToolStripMenuItem
+        internal virtual global::System.Windows.Forms.ToolStripSeparator ToolStripSeparator1
         {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             get
             {
-                return _ExitToolStripMenuItem;
+                return _ToolStripSeparator1;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                _ExitToolStripMenuItem = value;
+                _ToolStripSeparator1 = value;
             }
         }
 
