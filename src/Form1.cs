@@ -84,7 +84,7 @@ namespace Declination_Calculator
                     D32020 = D12020 * D12020;
                     // Scales the longitude difference by cos(latitude) so it is measured like the
                     // latitude difference. Pi180 converts degrees to radians.
-                    D42020 = Convert.ToDecimal(Math.Cos(Convert.ToDouble((Pi180 * Lat))));
+                    D42020 = Convert.ToDecimal(Math.Cos(Convert.ToDouble(Pi180 * Lat)));
                     D52020 = D22020 * D42020;
                     D62020 = D52020 * D52020;
                     D72020 = D12020 * D22020 * D42020;
@@ -94,7 +94,7 @@ namespace Declination_Calculator
                     D12015 = Lat - CentralLat2015;
                     D22015 = Lon - CentralLon2015;
                     D32015 = D12015 * D12015;
-                    D42015 = Convert.ToDecimal(Math.Cos(Convert.ToDouble((Pi180 * Lat))));
+                    D42015 = Convert.ToDecimal(Math.Cos(Convert.ToDouble(Pi180 * Lat)));
                     D52015 = D22015 * D42015;
                     D62015 = D52015 * D52015;
                     D72015 = D12015 * D22015 * D42015;
@@ -102,7 +102,7 @@ namespace Declination_Calculator
                     D12010 = Lat - CentralLat2010;
                     D22010 = Lon - CentralLon2010;
                     D32010 = D12010 * D12010;
-                    D42010 = Convert.ToDecimal(Math.Cos(Convert.ToDouble((Pi180 * Lat))));
+                    D42010 = Convert.ToDecimal(Math.Cos(Convert.ToDouble(Pi180 * Lat)));
                     D52010 = D22010 * D42010;
                     D62010 = D52010 * D52010;
                     D72010 = D12010 * D22010 * D42010;
@@ -117,8 +117,8 @@ namespace Declination_Calculator
                         // DEC is in minutes, so dividing by 60 gives degrees. For example, DEC =
                         // -75 gives 1° 15' W. Truncating before Abs keeps the degree part toward
                         // zero for negative values.
-                        DEGREE = Math.Abs(Math.Truncate((DEC / 60)));
-                        MINUTE = Math.Round(((((Math.Abs(DEC) / 60) - DEGREE) * 60)), 0);
+                        DEGREE = Math.Abs(Math.Truncate(DEC / 60));
+                        MINUTE = Math.Round(((Math.Abs(DEC) / 60) - DEGREE) * 60, 0);
                     }
                     else
                     {
@@ -126,10 +126,10 @@ namespace Declination_Calculator
                         // The 2020 base uses a divisor of 5.333… rather than the 5 used in the
                         // other branch. For example, a 16-minute difference between the 2020 and
                         // 2015 models gives 3 minutes per year.
-                        AnnualChange = Convert.ToDecimal((Convert.ToDouble(DECL2020 - DECL2015) / 5.333333333333333d));
+                        AnnualChange = Convert.ToDecimal(Convert.ToDouble(DECL2020 - DECL2015) / 5.333333333333333d);
                         DEC = DECL2020 + (AnnualChange * Year);
-                        DEGREE = Math.Abs(Math.Truncate((DEC / 60)));
-                        MINUTE = Math.Round(((((Math.Abs(DEC) / 60) - DEGREE) * 60)), 0);
+                        DEGREE = Math.Abs(Math.Truncate(DEC / 60));
+                        MINUTE = Math.Round(((Math.Abs(DEC) / 60) - DEGREE) * 60, 0);
                     }
                     // A declination of exactly zero is shown as East.
                     if (DEC < 0)
